@@ -7,7 +7,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.ObraBex.v1 {
 
-  /// <summary>Holder for reflection information generated from app/obrabex/v1/mainaccounts-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/obrabex/v1/mainaccounts-v1.proto</summary>
   public static partial class MainaccountsV1Reflection {
 
     #region Descriptor

@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.ObraBex.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from obrabex/v1/accounts-v1-dtos.proto</summary>
+  /// <summary>Holder for reflection information generated from api/obrabex/v1/accounts-v1-dtos.proto</summary>
   public static class AccountsV1DtosReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for obrabex/v1/accounts-v1-dtos.proto</summary>
+    /// <summary>File descriptor for api/obrabex/v1/accounts-v1-dtos.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Every message class in this namespace resolves its MessageDescriptor through this property
       // by index. Those indexes are only valid while the type list below stays in its current
