@@ -19,7 +19,7 @@ namespace App.Grpc.Protobuf.ObraBex.v1 {
 
     /// <summary>File descriptor for api/obrabex/v1/currencies-v1.proto</summary>
     public static pbr::FileDescriptor Descriptor {
-      get { return CurrenciesV1Reflection.descriptor; }
+      get { return descriptor; }
     }
 
     /// <summary>
